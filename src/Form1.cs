@@ -1,0 +1,349 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace bulk_resize_tool
+{
+    [DesignerGenerated]
+    public partial class Form1 : Form
+    {
+        private Stack initial;
+        private Stack final;
+        private string source;
+        private string destination;
+        private int count;
+        private decimal ratio;
+        private bool Enabled;
+        private bool var;
+        private Point pt;
+        public bool abort = false;
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            // Each hover icon is stacked exactly over its normal icon so the Enter and Leave
+            // handlers can swap them in place.
+            close2.Location = new Point(close1.Location.X, close1.Location.Y);
+            minimize2.Location = new Point(minimize1.Location.X, minimize1.Location.Y);
+            Button4_Click();
+        }
+
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            if (FolderBrowserDialog1.ShowDialog() == DialogResult.OK)
+            {
+                source = FolderBrowserDialog1.SelectedPath;
+                foreach (string imagePath in My.MyProject.Computer.FileSystem.GetFiles(source))
+                {
+                    // Extensions are matched only in all-lower or all-upper case, so a mixed-case
+                    // name such as ".Jpg" is skipped, and ".jpeg" is never matched.
+                    if (imagePath.EndsWith(".bmp") || imagePath.EndsWith(".tiff") || imagePath.EndsWith(".png") || imagePath.EndsWith(".jpg") || imagePath.EndsWith(".gif") || imagePath.EndsWith(".wmf") || imagePath.EndsWith(".tif"))
+                        initial.Push(imagePath);
+                    else if (imagePath.EndsWith(".BMP") || imagePath.EndsWith(".TIFF") || imagePath.EndsWith(".PNG") || imagePath.EndsWith(".JPG") || imagePath.EndsWith(".GIF") || imagePath.EndsWith(".WMF") || imagePath.EndsWith(".TIF"))
+                        initial.Push(imagePath);
+                }
+
+                if (initial.Count == 0)
+                    Interaction.MsgBox("No images in selected folder.", MsgBoxStyle.OkOnly | MsgBoxStyle.Exclamation, "Bulk Resize Tool");
+                else
+                {
+                    // The browser control shows the chosen folder's listing; PictureBox1 covers
+                    // the same area until a folder is picked.
+                    WebBrowser1.Navigate(new Uri(source));
+                    PictureBox1.Visible = false;
+                    Button2.Visible = false;
+                    Label10.Text = Conversions.ToString(initial.Count);
+                    // Bytes to whole megabytes, rounded. Example: 5767168 bytes is 5.5 MB and
+                    // shows as 6 under banker's rounding. If GetFolderSize fails it returns -1,
+                    // and the checked cast to uint then throws.
+                    Label4.Text = Conversions.ToString(checked((uint)Math.Round(GetFolderSize(source, false) / 1024.0 / 1024.0))) + " MB";
+                    // The count is kept separately because the progress text and percentage in
+                    // DoWork divide by it.
+                    count = initial.Count;
+                    Enabled = true;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Returns the total size in bytes, or -1 after showing an error box. Setting abort stops
+        /// the sum early and returns a partial total.
+        /// </summary>
+        public long GetFolderSize(string DirPath, bool includeSubFolders)
+        {
+            long num;
+            try
+            {
+                long num2 = 0L;
+                DirectoryInfo directoryInfo = new DirectoryInfo(DirPath);
+                FileInfo[] files;
+                if (includeSubFolders)
+                    files = directoryInfo.GetFiles("*", SearchOption.AllDirectories);
+                else
+                    files = directoryInfo.GetFiles("*", SearchOption.TopDirectoryOnly);
+                foreach (FileInfo fileInfo in files)
+                {
+                    if (abort)
+                        break;
+                    num2 += fileInfo.Length;
+                }
+                num = num2;
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                Exception exception = ex;
+                Interaction.MsgBox("Error: " + exception.Message, MsgBoxStyle.OkOnly, null);
+                num = -1L;
+                ProjectData.ClearProjectError();
+            }
+            return num;
+        }
+
+        /// <summary>
+        /// Restores every control to its start state and clears the pending file list; it also runs
+        /// once on load.
+        /// </summary>
+        private void Button4_Click()
+        {
+            source = "";
+            PictureBox1.Visible = true;
+            ComboBox1.SelectedIndex = 5;
+            initial.Clear();
+            Button2.Visible = true;
+            // Steps the browser back from the folder view; on load there is no history to go back
+            // to.
+            WebBrowser1.GoBack();
+            NumericUpDown1.Value = 640m;
+            NumericUpDown2.Value = 480m;
+            Label4.Text = "-";
+            Label10.Text = "-";
+            Label9.Text = "Task Status";
+            ProgressBar1.Value = 0;
+            CheckBox1.CheckState = CheckState.Unchecked;
+            CheckBox2.CheckState = CheckState.Unchecked;
+            // The designer starts this box checked, but reset leaves it unchecked.
+            CheckBox3.CheckState = CheckState.Unchecked;
+            Enabled = false;
+        }
+
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            // Enabled is set only after a folder with at least one matching image has been chosen.
+            if (Enabled)
+                BackgroundWorker1.RunWorkerAsync();
+            else
+            {
+                Interaction.MsgBox("No folder selected!", MsgBoxStyle.Exclamation, "Bulk Resize Tool");
+            }
+        }
+
+        public bool ThumbnailCallback()
+        {
+            return true;
+        }
+
+        private void BackgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            // Only the top of the stack is opened here, so an unreadable first file fails the
+            // whole run before the folder is created.
+            Bitmap image = new Bitmap(Image.FromFile(Conversions.ToString(initial.Peek())));
+            int num = 1;
+            My.MyProject.Computer.FileSystem.CreateDirectory(source + "\\Resized Images");
+            destination = source + "\\Resized Images\\";
+            // The stack is copied to an array so the loop does not pop entries; the array is in
+            // reverse push order, so output numbering does not follow the directory listing.
+            object[] array = initial.ToArray();
+            for (int i = 0; i < array.Length; i++)
+            {
+                string path = Conversions.ToString(array[i]);
+                image = (Bitmap)Image.FromFile(path);
+                // The width and height boxes allow up to 1000000, which Convert.ToInt32 accepts,
+                // so very large values reach the Bitmap constructor unchecked.
+                image = (Bitmap)bulk_resize_tool.Form1.ResizeImage(image, new Size(Convert.ToInt32(NumericUpDown1.Value), Convert.ToInt32(NumericUpDown2.Value)), CheckBox3.Checked);
+                // The format is matched by the combo box text, so these strings must stay
+                // identical to the items in the designer list.
+                if (Operators.CompareString(ComboBox1.Text, "JPEG", false) == 0)
+                {
+                    image.Save(destination + "IMG" + num + ".jpg", ImageFormat.Jpeg);
+                }
+                else if (Operators.CompareString(ComboBox1.Text, "GIF", false) == 0)
+                {
+                    image.Save(destination + "IMG" + num + ".gif", ImageFormat.Gif);
+                }
+                else if (Operators.CompareString(ComboBox1.Text, "PNG", false) == 0)
+                {
+                    image.Save(destination + "IMG" + num + ".png", ImageFormat.Png);
+                }
+                else if (Operators.CompareString(ComboBox1.Text, "TIFF", false) == 0)
+                {
+                    image.Save(destination + "IMG" + num + ".tiff", ImageFormat.Tiff);
+                }
+                else if (Operators.CompareString(ComboBox1.Text, "BMP", false) == 0)
+                {
+                    image.Save(destination + "IMG" + num + ".bmp", ImageFormat.Bmp);
+                }
+                else if (Operators.CompareString(ComboBox1.Text, "EMF", false) == 0)
+                {
+                    image.Save(destination + "IMG" + num + ".emf", ImageFormat.Emf);
+                }
+                else if (Operators.CompareString(ComboBox1.Text, "WMF", false) == 0)
+                {
+                    image.Save(destination + "IMG" + num + ".wmf", ImageFormat.Wmf);
+                }
+                else if (Operators.CompareString(ComboBox1.Text, "ICON", false) == 0)
+                {
+                    image.Save(destination + "IMG" + num + ".ico", ImageFormat.Icon);
+                }
+                else if (Operators.CompareString(ComboBox1.Text, "EXIF", false) == 0)
+                {
+                    // The EXIF choice writes a file with a .gif extension.
+                    image.Save(destination + "IMG" + num + ".gif", ImageFormat.Exif);
+                }
+
+                // These controls are set from the worker thread that runs DoWork, not from the UI
+                // thread.
+                Label9.Text = "Resized " + Conversions.ToString(num) + " of " + Conversions.ToString(count);
+                // Percent of files done, truncated. Example: file 3 of 7 gives 300 / 7 = 42.86, so
+                // the bar shows 42; the last file always gives 100.
+                ProgressBar1.Value = Convert.ToInt32(Math.Round(Conversion.Int((num * 100) / (double)count)));
+                num++;
+            }
+            ProgressBar1.Value = 0;
+            Button4_Click();
+        }
+
+        private void Button3_Click(object sender, EventArgs e)
+        {
+            // Cancellation is requested, but DoWork never checks CancellationPending, so the loop
+            // runs on while the form is reset at once.
+            BackgroundWorker1.CancelAsync();
+            Button4_Click();
+        }
+
+        private void BackgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            // Measures only the top level of the output folder, rounded to whole megabytes.
+            int value = Convert.ToInt32(Math.Round(GetFolderSize(destination, false) / 1024.0 / 1024.0));
+            Interaction.MsgBox("Resize task complete! size on disk: " + Conversions.ToString(value) + " MB", MsgBoxStyle.OkOnly, "Bulk resize Tool");
+            if (CheckBox2.Checked)
+                Close();
+        }
+
+        private void Button5_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// Scales to fit inside the requested box when preserving aspect ratio: the smaller of the
+        /// two scale factors wins. Example: a 1920x1080 source with a 640x480 box gives factors
+        /// 0.333 and 0.444, so 0.333 is used and the result is 640x360. A zero width or height in
+        /// the box yields a zero-sized bitmap, which the Bitmap constructor rejects.
+        /// </summary>
+        public static Image ResizeImage(Image image, Size size, bool preserveAspectRatio = true)
+        {
+            int b;
+            int num;
+            if (preserveAspectRatio)
+            {
+                int width = image.Width;
+                int height = image.Height;
+                float num2 = (float)size.Width / width;
+                float num3 = (float)size.Height / height;
+                float num4;
+                if (num3 < num2)
+                {
+                    num4 = num3;
+                }
+                else
+                {
+                    num4 = num2;
+                }
+                num = Convert.ToInt32(Math.Round(width * num4));
+                b = Convert.ToInt32(Math.Round(height * num4));
+            }
+            else
+            {
+                num = size.Width;
+                b = size.Height;
+            }
+            // The new bitmap is owned by the caller; the source image passed in is not disposed
+            // here.
+            Image image2 = new Bitmap(num, b);
+            Graphics graphics = Graphics.FromImage(image2);
+            try
+            {
+                graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
+                graphics.DrawImage(image, 0, 0, num, b);
+            }
+            finally
+            {
+                graphics.Dispose();
+            }
+            return image2;
+        }
+
+        private void close2_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void close1_MouseEnter(object sender, EventArgs e)
+        {
+            close2.Show();
+            close2.BringToFront();
+            close1.Hide();
+        }
+
+        private void close2_MouseLeave(object sender, EventArgs e)
+        {
+            close1.Show();
+            close1.BringToFront();
+            close2.Hide();
+        }
+
+        private void minimize2_Click(object sender, EventArgs e)
+        {
+            WindowState = FormWindowState.Minimized;
+        }
+
+        private void minimize1_MouseEnter(object sender, EventArgs e)
+        {
+            minimize2.Show();
+            minimize2.BringToFront();
+            minimize1.Hide();
+        }
+
+        private void minimize2_MouseLeave(object sender, EventArgs e)
+        {
+            minimize1.Show();
+            minimize1.BringToFront();
+            minimize2.Hide();
+        }
+
+        private void PictureBox2_MouseDown(object sender, MouseEventArgs e)
+        {
+            var = true;
+            pt = e.Location;
+        }
+
+        private void PictureBox2_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (var)
+                Location = new Point(checked(MousePosition.X - pt.X), checked(MousePosition.Y - pt.Y));
+        }
+
+        private void PictureBox2_MouseUp(object sender, MouseEventArgs e)
+        {
+            var = false;
+        }
+    }
+}
