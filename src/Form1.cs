@@ -26,6 +26,13 @@ namespace bulk_resize_tool
         private Point pt;
         public bool abort = false;
 
+        public Form1()
+        {
+            initial = new Stack();
+            Load += Form1_Load;
+            InitializeComponent();
+        }
+
         private void Form1_Load(object sender, EventArgs e)
         {
             // Each hover icon is stacked exactly over its normal icon so the Enter and Leave
