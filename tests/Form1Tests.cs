@@ -1,0 +1,167 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using NUnit.Framework;
+
+namespace bulk_resize_tool.Tests
+{
+    /// <summary>
+    /// Drives Form1 as Main creates it, under Mono's Windows Forms. A folder dialog or message box
+    /// runs its own message loop, so a WinForms timer answers it from inside that loop: the folder
+    /// dialog with OK on the test's folder, each message box with OK after keeping its text.
+    /// </summary>
+    [TestFixture, RequiresSTA]
+    public class Form1Tests
+    {
+        private const BindingFlags Hidden = BindingFlags.Instance | BindingFlags.NonPublic;
+        private Form1 form;
+        private string folder;
+        private List<string> messages;
+        private System.Windows.Forms.Timer answerer;
+
+        [SetUp]
+        public void Open()
+        {
+            folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            messages = new List<string>();
+            answerer = new System.Windows.Forms.Timer { Interval = 50 };
+            answerer.Tick += delegate { AnswerDialogs(); };
+            answerer.Start();
+            form = new Form1();
+            form.Show();
+            Application.DoEvents();
+        }
+
+        [TearDown]
+        public void Shut()
+        {
+            answerer.Dispose();
+            form.Dispose();
+            Directory.Delete(folder, true);
+        }
+
+        private void AnswerDialogs()
+        {
+            foreach (Form dialog in Application.OpenForms.Cast<Form>().ToList())
+            {
+                FieldInfo text = dialog.GetType().GetField("msgbox_text", Hidden);
+                if (text != null)
+                    messages.Add((string)text.GetValue(dialog));
+                if (text != null || dialog.Text == "Browse For Folder")
+                    dialog.Controls.OfType<Button>().First(button => button.Text == "OK").PerformClick();
+            }
+        }
+
+        private T Get<T>(string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        private static void Raise(Control control, string handler, EventArgs e)
+        {
+            typeof(Control).GetMethod(handler, Hidden).Invoke(control, new object[] { e });
+        }
+
+        private static void WaitFor(Func<bool> done)
+        {
+            DateTime until = DateTime.Now.AddSeconds(60);
+            while (!done())
+            {
+                Assert.Less(DateTime.Now, until, "timed out");
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        private void AddImage(string name, int width, int height)
+        {
+            using (Bitmap image = new Bitmap(width, height))
+                image.Save(Path.Combine(folder, name));
+        }
+
+        private void SelectFolder()
+        {
+            FolderBrowserDialog dialog = (FolderBrowserDialog)form.GetType().GetProperty("FolderBrowserDialog1", Hidden).GetValue(form, null);
+            dialog.SelectedPath = folder;
+            Get<Button>("Button2").PerformClick();
+        }
+
+        private void AssertStartState()
+        {
+            Assert.AreEqual("JPEG", Get<ComboBox>("ComboBox1").Text);
+            Assert.AreEqual(640m, Get<NumericUpDown>("NumericUpDown1").Value);
+            Assert.AreEqual(480m, Get<NumericUpDown>("NumericUpDown2").Value);
+            Assert.AreEqual("Task Status", Get<Label>("Label9").Text);
+            Assert.AreEqual("-", Get<Label>("Label10").Text);
+            Assert.AreEqual("-", Get<Label>("Label4").Text);
+            Assert.IsTrue(Get<Button>("Button2").Visible);
+            Assert.IsFalse(Get<CheckBox>("CheckBox1").Checked || Get<CheckBox>("CheckBox2").Checked || Get<CheckBox>("CheckBox3").Checked);
+        }
+
+        [Test]
+        public void Start_opens_in_the_start_state()
+        {
+            AssertStartState();
+        }
+
+        [Test]
+        public void Reset_returns_a_chosen_folder_and_changed_options_to_the_start_state()
+        {
+            AddImage("a.jpg", 8, 8);
+            SelectFolder();
+            Assert.AreEqual("1", Get<Label>("Label10").Text);
+            Get<NumericUpDown>("NumericUpDown1").Value = 100m;
+            Get<ComboBox>("ComboBox1").Text = "PNG";
+            Get<CheckBox>("CheckBox2").Checked = true;
+            Get<CheckBox>("CheckBox3").Checked = true;
+
+            Get<Button>("Button4").PerformClick();
+
+            AssertStartState();
+        }
+
+        [Test]
+        public void Exit_and_the_close_icon_close_the_window()
+        {
+            Get<Button>("Button5").PerformClick();
+            Assert.IsTrue(form.IsDisposed);
+
+            form = new Form1();
+            form.Show();
+            Raise(Get<PictureBox>("close2"), "OnClick", EventArgs.Empty);
+            Assert.IsTrue(form.IsDisposed);
+        }
+
+        [Test]
+        public void Title_strip_icons_swap_on_hover_minimize_and_drag_the_window()
+        {
+            foreach (string icon in new[] { "close", "minimize" })
+            {
+                PictureBox normal = Get<PictureBox>(icon + "1"), hover = Get<PictureBox>(icon + "2");
+                Raise(normal, "OnMouseEnter", EventArgs.Empty);
+                Assert.IsTrue(hover.Visible && !normal.Visible);
+                Raise(hover, "OnMouseLeave", EventArgs.Empty);
+                Assert.IsTrue(normal.Visible && !hover.Visible);
+            }
+
+            PictureBox strip = Get<PictureBox>("PictureBox2");
+            Raise(strip, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 10, 5, 0));
+            Cursor.Position = new Point(300, 200);
+            Raise(strip, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 10, 5, 0));
+            Assert.AreEqual(new Point(290, 195), form.Location);
+            Raise(strip, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 10, 5, 0));
+            Cursor.Position = new Point(100, 100);
+            Raise(strip, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 10, 5, 0));
+            Assert.AreEqual(new Point(290, 195), form.Location);
+
+            Raise(Get<PictureBox>("minimize2"), "OnClick", EventArgs.Empty);
+            WaitFor(() => form.WindowState == FormWindowState.Minimized);
+        }
+    }
+}
