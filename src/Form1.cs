@@ -49,11 +49,8 @@ namespace bulk_resize_tool
                 source = FolderBrowserDialog1.SelectedPath;
                 foreach (string imagePath in My.MyProject.Computer.FileSystem.GetFiles(source))
                 {
-                    // Extensions are matched only in all-lower or all-upper case, so a mixed-case
-                    // name such as ".Jpg" is skipped, and ".jpeg" is never matched.
-                    if (imagePath.EndsWith(".bmp") || imagePath.EndsWith(".tiff") || imagePath.EndsWith(".png") || imagePath.EndsWith(".jpg") || imagePath.EndsWith(".gif") || imagePath.EndsWith(".wmf") || imagePath.EndsWith(".tif"))
-                        initial.Push(imagePath);
-                    else if (imagePath.EndsWith(".BMP") || imagePath.EndsWith(".TIFF") || imagePath.EndsWith(".PNG") || imagePath.EndsWith(".JPG") || imagePath.EndsWith(".GIF") || imagePath.EndsWith(".WMF") || imagePath.EndsWith(".TIF"))
+                    // Extensions are matched in any letter case.
+                    if (new[] { ".bmp", ".tiff", ".png", ".jpg", ".jpeg", ".gif", ".wmf", ".tif" }.Contains(Path.GetExtension(imagePath).ToLowerInvariant()))
                         initial.Push(imagePath);
                 }
 

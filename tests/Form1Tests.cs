@@ -127,6 +127,31 @@ namespace bulk_resize_tool.Tests
         }
 
         [Test]
+        public void Select_Folder_counts_the_images_in_any_letter_case_and_sizes_the_folder()
+        {
+            foreach (string name in new[] { "a.jpg", "b.PNG", "c.Jpeg", "d.bmp" })
+                AddImage(name, 8, 8);
+            File.WriteAllBytes(Path.Combine(folder, "notes.txt"), new byte[3 << 20]);
+
+            SelectFolder();
+
+            Assert.AreEqual("4", Get<Label>("Label10").Text);
+            Assert.AreEqual("3 MB", Get<Label>("Label4").Text);
+            Assert.IsEmpty(messages);
+        }
+
+        [Test]
+        public void Select_Folder_with_no_image_says_so_and_leaves_the_form_as_it_was()
+        {
+            File.WriteAllText(Path.Combine(folder, "notes.txt"), "not an image");
+
+            SelectFolder();
+
+            CollectionAssert.AreEqual(new[] { "No images in selected folder." }, messages);
+            AssertStartState();
+        }
+
+        [Test]
         public void Exit_and_the_close_icon_close_the_window()
         {
             Get<Button>("Button5").PerformClick();
