@@ -160,18 +160,18 @@ namespace bulk_resize_tool
             // whole run before the folder is created.
             Bitmap image = new Bitmap(Image.FromFile(Conversions.ToString(initial.Peek())));
             int num = 1;
-            My.MyProject.Computer.FileSystem.CreateDirectory(source + "\\Resized Images");
-            destination = source + "\\Resized Images\\";
+            destination = Path.Combine(source, "Resized Images") + Path.DirectorySeparatorChar;
+            My.MyProject.Computer.FileSystem.CreateDirectory(destination);
             // The stack is copied to an array so the loop does not pop entries; the array is in
             // reverse push order, so output numbering does not follow the directory listing.
             object[] array = initial.ToArray();
             for (int i = 0; i < array.Length; i++)
             {
                 string path = Conversions.ToString(array[i]);
-                image = (Bitmap)Image.FromFile(path);
+                Image original = Image.FromFile(path);
                 // The width and height boxes allow up to 1000000, which Convert.ToInt32 accepts,
                 // so very large values reach the Bitmap constructor unchecked.
-                image = (Bitmap)bulk_resize_tool.Form1.ResizeImage(image, new Size(Convert.ToInt32(NumericUpDown1.Value), Convert.ToInt32(NumericUpDown2.Value)), CheckBox3.Checked);
+                image = (Bitmap)bulk_resize_tool.Form1.ResizeImage(original, new Size(Convert.ToInt32(NumericUpDown1.Value), Convert.ToInt32(NumericUpDown2.Value)), CheckBox3.Checked);
                 // The format is matched by the combo box text, so these strings must stay
                 // identical to the items in the designer list.
                 if (Operators.CompareString(ComboBox1.Text, "JPEG", false) == 0)
@@ -208,8 +208,7 @@ namespace bulk_resize_tool
                 }
                 else if (Operators.CompareString(ComboBox1.Text, "EXIF", false) == 0)
                 {
-                    // The EXIF choice writes a file with a .gif extension.
-                    image.Save(destination + "IMG" + num + ".gif", ImageFormat.Exif);
+                    image.Save(destination + "IMG" + num + ".exif", ImageFormat.Exif);
                 }
 
                 // These controls are set from the worker thread that runs DoWork, not from the UI
@@ -221,7 +220,6 @@ namespace bulk_resize_tool
                 num++;
             }
             ProgressBar1.Value = 0;
-            Button4_Click();
         }
 
         private void Button3_Click(object sender, EventArgs e)
@@ -239,6 +237,8 @@ namespace bulk_resize_tool
             Interaction.MsgBox("Resize task complete! size on disk: " + Conversions.ToString(value) + " MB", MsgBoxStyle.OkOnly, "Bulk resize Tool");
             if (CheckBox2.Checked)
                 Close();
+            else
+                Button4_Click();
         }
 
         private void Button5_Click(object sender, EventArgs e)

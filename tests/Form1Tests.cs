@@ -151,6 +151,76 @@ namespace bulk_resize_tool.Tests
             AssertStartState();
         }
 
+        private void Start()
+        {
+            int before = messages.Count;
+            Get<Button>("Button1").PerformClick();
+            WaitFor(() => messages.Count > before);
+        }
+
+        private string[] Resized()
+        {
+            return Directory.GetFiles(Path.Combine(folder, "Resized Images")).Select(Path.GetFileName).OrderBy(name => name).ToArray();
+        }
+
+        [Test]
+        public void Start_resizes_every_image_into_Resized_Images_and_resets_the_form()
+        {
+            AddImage("wide.jpg", 1920, 1080);
+            AddImage("tall.png", 800, 1200);
+            File.Copy(Path.Combine(TestContext.CurrentContext.TestDirectory, "blank.wmf"), Path.Combine(folder, "blank.wmf"));
+            SelectFolder();
+            Get<CheckBox>("CheckBox3").Checked = true;
+
+            Start();
+
+            CollectionAssert.AreEqual(new[] { "Resize task complete! size on disk: 0 MB" }, messages);
+            CollectionAssert.AreEqual(new[] { "IMG1.jpg", "IMG2.jpg", "IMG3.jpg" }, Resized());
+            var sizes = Resized().Select(name => { using (Image image = Image.FromFile(Path.Combine(folder, "Resized Images", name))) return image.Size; });
+            CollectionAssert.AreEquivalent(new[] { new Size(640, 360), new Size(320, 480), new Size(640, 320) }, sizes);
+            AssertStartState();
+        }
+
+        [Test]
+        public void Each_format_gets_its_own_extension_and_the_window_closes_after_completion_when_asked()
+        {
+            AddImage("a.png", 8, 8);
+            string[] formats = { "BMP", "EMF", "EXIF", "GIF", "ICON", "JPEG", "PNG", "TIFF", "WMF" };
+            List<string> extensions = new List<string>();
+            foreach (string format in formats)
+            {
+                SelectFolder();
+                Get<ComboBox>("ComboBox1").Text = format;
+                Get<CheckBox>("CheckBox2").Checked = format == "WMF";
+                Start();
+                extensions.Add(Path.GetExtension(Resized().Single()));
+                Directory.Delete(Path.Combine(folder, "Resized Images"), true);
+            }
+            Assert.IsTrue(form.IsDisposed);
+            Assert.IsTrue(messages.All(message => message.StartsWith("Resize task complete!")));
+            CollectionAssert.AreEqual(new[] { ".bmp", ".emf", ".exif", ".gif", ".ico", ".jpg", ".png", ".tiff", ".wmf" }, extensions);
+        }
+
+        [Test]
+        public void Start_without_a_folder_says_no_folder_is_selected()
+        {
+            Get<Button>("Button1").PerformClick();
+            CollectionAssert.AreEqual(new[] { "No folder selected!" }, messages);
+        }
+
+        [Test]
+        public void ResizeImage_fits_the_box_keeping_the_aspect_ratio_or_fills_it()
+        {
+            using (Bitmap wide = new Bitmap(1920, 1080), tall = new Bitmap(800, 1200))
+            {
+                Size box = new Size(640, 480);
+                Assert.AreEqual(new Size(640, 360), Form1.ResizeImage(wide, box, true).Size);
+                Assert.AreEqual(new Size(320, 480), Form1.ResizeImage(tall, box, true).Size);
+                Assert.AreEqual(box, Form1.ResizeImage(wide, box, false).Size);
+                Assert.AreEqual(box, Form1.ResizeImage(tall, box, false).Size);
+            }
+        }
+
         [Test]
         public void Exit_and_the_close_icon_close_the_window()
         {
