@@ -158,7 +158,9 @@ namespace bulk_resize_tool
         {
             // Only the top of the stack is opened here, so an unreadable first file fails the
             // whole run before the folder is created.
-            Bitmap image = new Bitmap(Image.FromFile(Conversions.ToString(initial.Peek())));
+            Image original = Image.FromFile(Conversions.ToString(initial.Peek()));
+            Bitmap image = new Bitmap(original);
+            original.Dispose();
             int num = 1;
             destination = Path.Combine(source, "Resized Images") + Path.DirectorySeparatorChar;
             My.MyProject.Computer.FileSystem.CreateDirectory(destination);
@@ -168,10 +170,11 @@ namespace bulk_resize_tool
             for (int i = 0; i < array.Length; i++)
             {
                 string path = Conversions.ToString(array[i]);
-                Image original = Image.FromFile(path);
+                original = Image.FromFile(path);
                 // The width and height boxes allow up to 1000000, which Convert.ToInt32 accepts,
                 // so very large values reach the Bitmap constructor unchecked.
                 image = (Bitmap)bulk_resize_tool.Form1.ResizeImage(original, new Size(Convert.ToInt32(NumericUpDown1.Value), Convert.ToInt32(NumericUpDown2.Value)), CheckBox3.Checked);
+                original.Dispose();
                 // The format is matched by the combo box text, so these strings must stay
                 // identical to the items in the designer list.
                 if (Operators.CompareString(ComboBox1.Text, "JPEG", false) == 0)
@@ -210,6 +213,8 @@ namespace bulk_resize_tool
                 {
                     image.Save(destination + "IMG" + num + ".exif", ImageFormat.Exif);
                 }
+                if (CheckBox1.Checked)
+                    File.Delete(path);
 
                 // These controls are set from the worker thread that runs DoWork, not from the UI
                 // thread.

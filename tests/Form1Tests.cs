@@ -178,6 +178,7 @@ namespace bulk_resize_tool.Tests
             CollectionAssert.AreEqual(new[] { "IMG1.jpg", "IMG2.jpg", "IMG3.jpg" }, Resized());
             var sizes = Resized().Select(name => { using (Image image = Image.FromFile(Path.Combine(folder, "Resized Images", name))) return image.Size; });
             CollectionAssert.AreEquivalent(new[] { new Size(640, 360), new Size(320, 480), new Size(640, 320) }, sizes);
+            Assert.AreEqual(3, Directory.GetFiles(folder).Length);
             AssertStartState();
         }
 
@@ -199,6 +200,21 @@ namespace bulk_resize_tool.Tests
             Assert.IsTrue(form.IsDisposed);
             Assert.IsTrue(messages.All(message => message.StartsWith("Resize task complete!")));
             CollectionAssert.AreEqual(new[] { ".bmp", ".emf", ".exif", ".gif", ".ico", ".jpg", ".png", ".tiff", ".wmf" }, extensions);
+        }
+
+        [Test]
+        public void Delete_Original_Files_deletes_each_resized_original_and_nothing_else()
+        {
+            foreach (string name in new[] { "a.jpg", "b.png", "c.bmp" })
+                AddImage(name, 8, 8);
+            File.WriteAllText(Path.Combine(folder, "notes.txt"), "not an image");
+            SelectFolder();
+            Get<CheckBox>("CheckBox1").Checked = true;
+
+            Start();
+
+            CollectionAssert.AreEqual(new[] { Path.Combine(folder, "notes.txt") }, Directory.GetFiles(folder));
+            Assert.AreEqual(3, Resized().Length);
         }
 
         [Test]
