@@ -169,6 +169,8 @@ namespace bulk_resize_tool
             object[] array = initial.ToArray();
             for (int i = 0; i < array.Length; i++)
             {
+                if (BackgroundWorker1.CancellationPending)
+                    break;
                 string path = Conversions.ToString(array[i]);
                 original = Image.FromFile(path);
                 // The width and height boxes allow up to 1000000, which Convert.ToInt32 accepts,
@@ -229,8 +231,8 @@ namespace bulk_resize_tool
 
         private void Button3_Click(object sender, EventArgs e)
         {
-            // Cancellation is requested, but DoWork never checks CancellationPending, so the loop
-            // runs on while the form is reset at once.
+            // DoWork stops before its next file once cancellation is requested; the form is reset
+            // at once.
             BackgroundWorker1.CancelAsync();
             Button4_Click();
         }

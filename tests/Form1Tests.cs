@@ -218,6 +218,22 @@ namespace bulk_resize_tool.Tests
         }
 
         [Test]
+        public void Cancel_stops_a_run_before_its_next_file_and_resets_the_form()
+        {
+            for (int i = 0; i < 20; i++)
+                AddImage(i + ".png", 1000, 1000);
+            SelectFolder();
+
+            Get<Button>("Button1").PerformClick();
+            WaitFor(() => Get<Label>("Label9").Text.StartsWith("Resized"));
+            Get<Button>("Button3").PerformClick();
+            WaitFor(() => messages.Count > 0);
+
+            Assert.Less(Resized().Length, 20);
+            AssertStartState();
+        }
+
+        [Test]
         public void Start_without_a_folder_says_no_folder_is_selected()
         {
             Get<Button>("Button1").PerformClick();
