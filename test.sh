@@ -5,7 +5,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 export DEBIAN_FRONTEND=noninteractive
 missing=""
-for package in mono-devel mono-xbuild libmono-system-windows-forms4.0-cil nunit-console xvfb openbox; do
+for package in mono-devel mono-xbuild libmono-system-windows-forms4.0-cil nunit-console xvfb xauth openbox; do
     dpkg -s "$package" >/dev/null 2>&1 || missing="$missing $package"
 done
 if [ -n "$missing" ]; then
