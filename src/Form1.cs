@@ -218,15 +218,18 @@ namespace bulk_resize_tool
                 if (CheckBox1.Checked)
                     File.Delete(path);
 
-                // These controls are set from the worker thread that runs DoWork, not from the UI
-                // thread.
-                Label9.Text = "Resized " + Conversions.ToString(num) + " of " + Conversions.ToString(count);
-                // Percent of files done, truncated. Example: file 3 of 7 gives 300 / 7 = 42.86, so
-                // the bar shows 42; the last file always gives 100.
-                ProgressBar1.Value = Convert.ToInt32(Math.Round(Conversion.Int((num * 100) / (double)count)));
+                // These controls belong to the UI thread, so the worker thread that runs DoWork
+                // sets them through Invoke.
+                Invoke(new Action(() =>
+                {
+                    Label9.Text = "Resized " + Conversions.ToString(num) + " of " + Conversions.ToString(count);
+                    // Percent of files done, truncated. Example: file 3 of 7 gives 300 / 7 = 42.86,
+                    // so the bar shows 42; the last file always gives 100.
+                    ProgressBar1.Value = Convert.ToInt32(Math.Round(Conversion.Int((num * 100) / (double)count)));
+                }));
                 num++;
             }
-            ProgressBar1.Value = 0;
+            Invoke(new Action(() => ProgressBar1.Value = 0));
         }
 
         private void Button3_Click(object sender, EventArgs e)

@@ -33,6 +33,8 @@ namespace bulk_resize_tool.Tests
             answerer = new System.Windows.Forms.Timer { Interval = 50 };
             answerer.Tick += delegate { AnswerDialogs(); };
             answerer.Start();
+            // As under a debugger on Windows, a control touched from another thread throws.
+            Control.CheckForIllegalCrossThreadCalls = true;
             form = new Form1();
             form.Show();
             Application.DoEvents();
