@@ -242,9 +242,15 @@ namespace bulk_resize_tool
 
         private void BackgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            // Measures only the top level of the output folder, rounded to whole megabytes.
-            int value = Convert.ToInt32(Math.Round(GetFolderSize(destination, false) / 1024.0 / 1024.0));
-            Interaction.MsgBox("Resize task complete! size on disk: " + Conversions.ToString(value) + " MB", MsgBoxStyle.OkOnly, "Bulk resize Tool");
+            // A run that stopped on an error, such as an unreadable image, is reported as failed.
+            if (e.Error != null)
+                Interaction.MsgBox("Resize task failed: " + e.Error.Message, MsgBoxStyle.OkOnly | MsgBoxStyle.Critical, "Bulk resize Tool");
+            else
+            {
+                // Measures only the top level of the output folder, rounded to whole megabytes.
+                int value = Convert.ToInt32(Math.Round(GetFolderSize(destination, false) / 1024.0 / 1024.0));
+                Interaction.MsgBox("Resize task complete! size on disk: " + Conversions.ToString(value) + " MB", MsgBoxStyle.OkOnly, "Bulk resize Tool");
+            }
             if (CheckBox2.Checked)
                 Close();
             else

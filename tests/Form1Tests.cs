@@ -185,6 +185,18 @@ namespace bulk_resize_tool.Tests
         }
 
         [Test]
+        public void Start_reports_a_run_that_stops_on_an_unreadable_image_as_failed()
+        {
+            File.WriteAllText(Path.Combine(folder, "bad.jpg"), "not an image");
+            SelectFolder();
+
+            Start();
+
+            StringAssert.StartsWith("Resize task failed: ", messages.Single());
+            AssertStartState();
+        }
+
+        [Test]
         public void Each_format_gets_its_own_extension_and_the_window_closes_after_completion_when_asked()
         {
             AddImage("a.png", 8, 8);
