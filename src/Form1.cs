@@ -140,7 +140,10 @@ namespace bulk_resize_tool
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            // Enabled is set only after a folder with at least one matching image has been chosen.
+            // Enabled is set only after a folder with at least one matching image has been chosen. A
+            // click while a run is still busy is ignored.
+            if (BackgroundWorker1.IsBusy)
+                return;
             if (Enabled)
                 BackgroundWorker1.RunWorkerAsync();
             else

@@ -174,7 +174,8 @@ namespace bulk_resize_tool.Tests
             SelectFolder();
             Get<CheckBox>("CheckBox3").Checked = true;
 
-            Start();
+            Get<Button>("Button1").PerformClick();
+            Start(); // a second click while the run is busy is ignored
 
             CollectionAssert.AreEqual(new[] { "Resize task complete! size on disk: 0 MB" }, messages);
             CollectionAssert.AreEqual(new[] { "IMG1.jpg", "IMG2.jpg", "IMG3.jpg" }, Resized());
