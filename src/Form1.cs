@@ -164,6 +164,7 @@ namespace bulk_resize_tool
             Image original = Image.FromFile(Conversions.ToString(initial.Peek()));
             Bitmap image = new Bitmap(original);
             original.Dispose();
+            image.Dispose();
             int num = 1;
             destination = Path.Combine(source, "Resized Images") + Path.DirectorySeparatorChar;
             My.MyProject.Computer.FileSystem.CreateDirectory(destination);
@@ -218,6 +219,7 @@ namespace bulk_resize_tool
                 {
                     image.Save(destination + "IMG" + num + ".exif", ImageFormat.Exif);
                 }
+                image.Dispose();
                 if (CheckBox1.Checked)
                     File.Delete(path);
 
