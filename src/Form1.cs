@@ -21,9 +21,9 @@ namespace bulk_resize_tool
         private string destination;
         private int count;
         private decimal ratio;
-        private bool Enabled;
-        private bool var;
-        private Point pt;
+        private bool folderSelected;
+        private bool dragging;
+        private Point dragOffset;
         public bool abort = false;
 
         public Form1()
@@ -71,7 +71,7 @@ namespace bulk_resize_tool
                     // The count is kept separately because the progress text and percentage in
                     // DoWork divide by it.
                     count = initial.Count;
-                    Enabled = true;
+                    folderSelected = true;
                 }
             }
         }
@@ -135,16 +135,16 @@ namespace bulk_resize_tool
             CheckBox2.CheckState = CheckState.Unchecked;
             // The designer starts this box checked, but reset leaves it unchecked.
             CheckBox3.CheckState = CheckState.Unchecked;
-            Enabled = false;
+            folderSelected = false;
         }
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            // Enabled is set only after a folder with at least one matching image has been chosen. A
-            // click while a run is still busy is ignored.
+            // folderSelected is set only after a folder with at least one matching image has been
+            // chosen. A click while a run is still busy is ignored.
             if (BackgroundWorker1.IsBusy)
                 return;
-            if (Enabled)
+            if (folderSelected)
                 BackgroundWorker1.RunWorkerAsync();
             else
             {
@@ -356,19 +356,19 @@ namespace bulk_resize_tool
 
         private void PictureBox2_MouseDown(object sender, MouseEventArgs e)
         {
-            var = true;
-            pt = e.Location;
+            dragging = true;
+            dragOffset = e.Location;
         }
 
         private void PictureBox2_MouseMove(object sender, MouseEventArgs e)
         {
-            if (var)
-                Location = new Point(checked(MousePosition.X - pt.X), checked(MousePosition.Y - pt.Y));
+            if (dragging)
+                Location = new Point(checked(MousePosition.X - dragOffset.X), checked(MousePosition.Y - dragOffset.Y));
         }
 
         private void PictureBox2_MouseUp(object sender, MouseEventArgs e)
         {
-            var = false;
+            dragging = false;
         }
     }
 }
