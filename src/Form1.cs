@@ -82,10 +82,10 @@ namespace bulk_resize_tool
         /// </summary>
         public long GetFolderSize(string DirPath, bool includeSubFolders)
         {
-            long num;
+            long size;
             try
             {
-                long num2 = 0L;
+                long total = 0L;
                 DirectoryInfo directoryInfo = new DirectoryInfo(DirPath);
                 FileInfo[] files;
                 if (includeSubFolders)
@@ -96,19 +96,19 @@ namespace bulk_resize_tool
                 {
                     if (abort)
                         break;
-                    num2 += fileInfo.Length;
+                    total += fileInfo.Length;
                 }
-                num = num2;
+                size = total;
             }
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
                 Exception exception = ex;
                 Interaction.MsgBox("Error: " + exception.Message, MsgBoxStyle.OkOnly, null);
-                num = -1L;
+                size = -1L;
                 ProjectData.ClearProjectError();
             }
-            return num;
+            return size;
         }
 
         /// <summary>
@@ -165,17 +165,17 @@ namespace bulk_resize_tool
             Bitmap image = new Bitmap(original);
             original.Dispose();
             image.Dispose();
-            int num = 1;
+            int fileNumber = 1;
             destination = Path.Combine(source, "Resized Images") + Path.DirectorySeparatorChar;
             My.MyProject.Computer.FileSystem.CreateDirectory(destination);
             // The stack is copied to an array so the loop does not pop entries; the array is in
             // reverse push order, so output numbering does not follow the directory listing.
-            object[] array = initial.ToArray();
-            for (int i = 0; i < array.Length; i++)
+            object[] paths = initial.ToArray();
+            for (int i = 0; i < paths.Length; i++)
             {
                 if (BackgroundWorker1.CancellationPending)
                     break;
-                string path = Conversions.ToString(array[i]);
+                string path = Conversions.ToString(paths[i]);
                 original = Image.FromFile(path);
                 // The width and height boxes allow up to 1000000, which Convert.ToInt32 accepts,
                 // so very large values reach the Bitmap constructor unchecked.
@@ -185,39 +185,39 @@ namespace bulk_resize_tool
                 // identical to the items in the designer list.
                 if (Operators.CompareString(ComboBox1.Text, "JPEG", false) == 0)
                 {
-                    image.Save(destination + "IMG" + num + ".jpg", ImageFormat.Jpeg);
+                    image.Save(destination + "IMG" + fileNumber + ".jpg", ImageFormat.Jpeg);
                 }
                 else if (Operators.CompareString(ComboBox1.Text, "GIF", false) == 0)
                 {
-                    image.Save(destination + "IMG" + num + ".gif", ImageFormat.Gif);
+                    image.Save(destination + "IMG" + fileNumber + ".gif", ImageFormat.Gif);
                 }
                 else if (Operators.CompareString(ComboBox1.Text, "PNG", false) == 0)
                 {
-                    image.Save(destination + "IMG" + num + ".png", ImageFormat.Png);
+                    image.Save(destination + "IMG" + fileNumber + ".png", ImageFormat.Png);
                 }
                 else if (Operators.CompareString(ComboBox1.Text, "TIFF", false) == 0)
                 {
-                    image.Save(destination + "IMG" + num + ".tiff", ImageFormat.Tiff);
+                    image.Save(destination + "IMG" + fileNumber + ".tiff", ImageFormat.Tiff);
                 }
                 else if (Operators.CompareString(ComboBox1.Text, "BMP", false) == 0)
                 {
-                    image.Save(destination + "IMG" + num + ".bmp", ImageFormat.Bmp);
+                    image.Save(destination + "IMG" + fileNumber + ".bmp", ImageFormat.Bmp);
                 }
                 else if (Operators.CompareString(ComboBox1.Text, "EMF", false) == 0)
                 {
-                    image.Save(destination + "IMG" + num + ".emf", ImageFormat.Emf);
+                    image.Save(destination + "IMG" + fileNumber + ".emf", ImageFormat.Emf);
                 }
                 else if (Operators.CompareString(ComboBox1.Text, "WMF", false) == 0)
                 {
-                    image.Save(destination + "IMG" + num + ".wmf", ImageFormat.Wmf);
+                    image.Save(destination + "IMG" + fileNumber + ".wmf", ImageFormat.Wmf);
                 }
                 else if (Operators.CompareString(ComboBox1.Text, "ICON", false) == 0)
                 {
-                    image.Save(destination + "IMG" + num + ".ico", ImageFormat.Icon);
+                    image.Save(destination + "IMG" + fileNumber + ".ico", ImageFormat.Icon);
                 }
                 else if (Operators.CompareString(ComboBox1.Text, "EXIF", false) == 0)
                 {
-                    image.Save(destination + "IMG" + num + ".exif", ImageFormat.Exif);
+                    image.Save(destination + "IMG" + fileNumber + ".exif", ImageFormat.Exif);
                 }
                 image.Dispose();
                 if (CheckBox1.Checked)
@@ -227,12 +227,12 @@ namespace bulk_resize_tool
                 // sets them through Invoke.
                 Invoke(new Action(() =>
                 {
-                    Label9.Text = "Resized " + Conversions.ToString(num) + " of " + Conversions.ToString(count);
+                    Label9.Text = "Resized " + Conversions.ToString(fileNumber) + " of " + Conversions.ToString(count);
                     // Percent of files done, truncated. Example: file 3 of 7 gives 300 / 7 = 42.86,
                     // so the bar shows 42; the last file always gives 100.
-                    ProgressBar1.Value = Convert.ToInt32(Math.Round(Conversion.Int((num * 100) / (double)count)));
+                    ProgressBar1.Value = Convert.ToInt32(Math.Round(Conversion.Int((fileNumber * 100) / (double)count)));
                 }));
-                num++;
+                fileNumber++;
             }
             Invoke(new Action(() => ProgressBar1.Value = 0));
         }
@@ -253,8 +253,8 @@ namespace bulk_resize_tool
             else
             {
                 // Measures only the top level of the output folder, rounded to whole megabytes.
-                int value = Convert.ToInt32(Math.Round(GetFolderSize(destination, false) / 1024.0 / 1024.0));
-                Interaction.MsgBox("Resize task complete! size on disk: " + Conversions.ToString(value) + " MB", MsgBoxStyle.OkOnly, "Bulk resize Tool");
+                int megabytes = Convert.ToInt32(Math.Round(GetFolderSize(destination, false) / 1024.0 / 1024.0));
+                Interaction.MsgBox("Resize task complete! size on disk: " + Conversions.ToString(megabytes) + " MB", MsgBoxStyle.OkOnly, "Bulk resize Tool");
             }
             if (CheckBox2.Checked)
                 Close();
@@ -275,45 +275,45 @@ namespace bulk_resize_tool
         /// </summary>
         public static Image ResizeImage(Image image, Size size, bool preserveAspectRatio = true)
         {
-            int b;
-            int num;
+            int newHeight;
+            int newWidth;
             if (preserveAspectRatio)
             {
                 int width = image.Width;
                 int height = image.Height;
-                float num2 = (float)size.Width / width;
-                float num3 = (float)size.Height / height;
-                float num4;
-                if (num3 < num2)
+                float widthScale = (float)size.Width / width;
+                float heightScale = (float)size.Height / height;
+                float scale;
+                if (heightScale < widthScale)
                 {
-                    num4 = num3;
+                    scale = heightScale;
                 }
                 else
                 {
-                    num4 = num2;
+                    scale = widthScale;
                 }
-                num = Convert.ToInt32(Math.Round(width * num4));
-                b = Convert.ToInt32(Math.Round(height * num4));
+                newWidth = Convert.ToInt32(Math.Round(width * scale));
+                newHeight = Convert.ToInt32(Math.Round(height * scale));
             }
             else
             {
-                num = size.Width;
-                b = size.Height;
+                newWidth = size.Width;
+                newHeight = size.Height;
             }
             // The new bitmap is owned by the caller; the source image passed in is not disposed
             // here.
-            Image image2 = new Bitmap(num, b);
-            Graphics graphics = Graphics.FromImage(image2);
+            Image resized = new Bitmap(newWidth, newHeight);
+            Graphics graphics = Graphics.FromImage(resized);
             try
             {
                 graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
-                graphics.DrawImage(image, 0, 0, num, b);
+                graphics.DrawImage(image, 0, 0, newWidth, newHeight);
             }
             finally
             {
                 graphics.Dispose();
             }
-            return image2;
+            return resized;
         }
 
         private void close2_Click(object sender, EventArgs e)
