@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
@@ -37,8 +36,8 @@ namespace bulk_resize_tool
         {
             // Each hover icon is stacked exactly over its normal icon so the Enter and Leave
             // handlers can swap them in place.
-            close2.Location = new Point(close1.Location.X, close1.Location.Y);
-            minimize2.Location = new Point(minimize1.Location.X, minimize1.Location.Y);
+            close2.Location = close1.Location;
+            minimize2.Location = minimize1.Location;
             Button4_Click();
         }
 
@@ -102,11 +101,8 @@ namespace bulk_resize_tool
             }
             catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex);
-                Exception exception = ex;
-                Interaction.MsgBox("Error: " + exception.Message, MsgBoxStyle.OkOnly, null);
+                Interaction.MsgBox("Error: " + ex.Message, MsgBoxStyle.OkOnly, null);
                 size = -1L;
-                ProjectData.ClearProjectError();
             }
             return size;
         }
@@ -179,43 +175,43 @@ namespace bulk_resize_tool
                 original = Image.FromFile(path);
                 // The width and height boxes allow up to 1000000, which Convert.ToInt32 accepts,
                 // so very large values reach the Bitmap constructor unchecked.
-                image = (Bitmap)bulk_resize_tool.Form1.ResizeImage(original, new Size(Convert.ToInt32(NumericUpDown1.Value), Convert.ToInt32(NumericUpDown2.Value)), CheckBox3.Checked);
+                image = (Bitmap)ResizeImage(original, new Size(Convert.ToInt32(NumericUpDown1.Value), Convert.ToInt32(NumericUpDown2.Value)), CheckBox3.Checked);
                 original.Dispose();
                 // The format is matched by the combo box text, so these strings must stay
                 // identical to the items in the designer list.
-                if (Operators.CompareString(ComboBox1.Text, "JPEG", false) == 0)
+                if (ComboBox1.Text == "JPEG")
                 {
                     image.Save(destination + "IMG" + fileNumber + ".jpg", ImageFormat.Jpeg);
                 }
-                else if (Operators.CompareString(ComboBox1.Text, "GIF", false) == 0)
+                else if (ComboBox1.Text == "GIF")
                 {
                     image.Save(destination + "IMG" + fileNumber + ".gif", ImageFormat.Gif);
                 }
-                else if (Operators.CompareString(ComboBox1.Text, "PNG", false) == 0)
+                else if (ComboBox1.Text == "PNG")
                 {
                     image.Save(destination + "IMG" + fileNumber + ".png", ImageFormat.Png);
                 }
-                else if (Operators.CompareString(ComboBox1.Text, "TIFF", false) == 0)
+                else if (ComboBox1.Text == "TIFF")
                 {
                     image.Save(destination + "IMG" + fileNumber + ".tiff", ImageFormat.Tiff);
                 }
-                else if (Operators.CompareString(ComboBox1.Text, "BMP", false) == 0)
+                else if (ComboBox1.Text == "BMP")
                 {
                     image.Save(destination + "IMG" + fileNumber + ".bmp", ImageFormat.Bmp);
                 }
-                else if (Operators.CompareString(ComboBox1.Text, "EMF", false) == 0)
+                else if (ComboBox1.Text == "EMF")
                 {
                     image.Save(destination + "IMG" + fileNumber + ".emf", ImageFormat.Emf);
                 }
-                else if (Operators.CompareString(ComboBox1.Text, "WMF", false) == 0)
+                else if (ComboBox1.Text == "WMF")
                 {
                     image.Save(destination + "IMG" + fileNumber + ".wmf", ImageFormat.Wmf);
                 }
-                else if (Operators.CompareString(ComboBox1.Text, "ICON", false) == 0)
+                else if (ComboBox1.Text == "ICON")
                 {
                     image.Save(destination + "IMG" + fileNumber + ".ico", ImageFormat.Icon);
                 }
-                else if (Operators.CompareString(ComboBox1.Text, "EXIF", false) == 0)
+                else if (ComboBox1.Text == "EXIF")
                 {
                     image.Save(destination + "IMG" + fileNumber + ".exif", ImageFormat.Exif);
                 }
@@ -230,7 +226,7 @@ namespace bulk_resize_tool
                     Label9.Text = "Resized " + Conversions.ToString(fileNumber) + " of " + Conversions.ToString(count);
                     // Percent of files done, truncated. Example: file 3 of 7 gives 300 / 7 = 42.86,
                     // so the bar shows 42; the last file always gives 100.
-                    ProgressBar1.Value = Convert.ToInt32(Math.Round(Conversion.Int((fileNumber * 100) / (double)count)));
+                    ProgressBar1.Value = Convert.ToInt32(Conversion.Int((fileNumber * 100) / (double)count));
                 }));
                 fileNumber++;
             }
@@ -363,7 +359,7 @@ namespace bulk_resize_tool
         private void PictureBox2_MouseMove(object sender, MouseEventArgs e)
         {
             if (dragging)
-                Location = new Point(checked(MousePosition.X - dragOffset.X), checked(MousePosition.Y - dragOffset.Y));
+                Location = new Point(MousePosition.X - dragOffset.X, MousePosition.Y - dragOffset.Y);
         }
 
         private void PictureBox2_MouseUp(object sender, MouseEventArgs e)
